@@ -1,0 +1,7 @@
+namespace ST.Save.InterfaceAdapters.Presenters.ViewInterface
+{
+    public abstract class ILoadSlotViewFactory
+    {
+        public abstract ILoadSlotView Create();
+    }
+}
