@@ -29,13 +29,16 @@ namespace StandIn
         static readonly Klass C = new("", "<>c", []);
         static readonly Klass ShowStateMachine = new("", "<Show>d__6", ["<>1__state", "<>t__builder", "<>4__this", "target"]);
 
+        static readonly Klass LoadMenuTransition = Define(Adapters, ViewInterface, "ILoadMenuTransition");
+        static readonly Klass LoadSlotView = Define(Adapters, ViewInterface, "ILoadSlotView");
+
         // The interface methods, abstract: a class reaches them through its Overrides.
         public static readonly Method SendSelected = Abstract(Define(Adapters, Presenters, "ISelectedLoadSlotManager"), 100663297);
-        public static readonly Method Advanced = Abstract(Define(Adapters, ViewInterface, "ILoadMenuTransition"), 100663317);
-        public static readonly Method Retreated = Abstract(Class(Adapters, ViewInterface, "ILoadMenuTransition"), 100663318);
-        public static readonly Method SendData = Abstract(Define(Adapters, ViewInterface, "ILoadSlotView"), 100663319);
-        public static readonly Method RequestSelectedCallback = Abstract(Class(Adapters, ViewInterface, "ILoadSlotView"), 100663320);
-        public static readonly Method SelectOnInitial = Abstract(Class(Adapters, ViewInterface, "ILoadSlotView"), 100663321);
+        public static readonly Method Advanced = Abstract(LoadMenuTransition, 100663317);
+        public static readonly Method Retreated = Abstract(LoadMenuTransition, 100663318);
+        public static readonly Method SendData = Abstract(LoadSlotView, 100663319);
+        public static readonly Method RequestSelectedCallback = Abstract(LoadSlotView, 100663320);
+        public static readonly Method SelectOnInitial = Abstract(LoadSlotView, 100663321);
         public static readonly Method Create = Abstract(Define(Adapters, ViewInterface, "ILoadSlotViewFactory"), 100663322);
 
         static Game()
