@@ -157,7 +157,8 @@ namespace StandIn
 
         public static List<IntPtr> Items(IntPtr list) => (List<IntPtr>)Managed[list];
 
-        static ref T Property<T>(IntPtr obj, string name) where T : unmanaged => ref At<T>(obj, $"<{name}>k__BackingField");
+        // A property's backing field, by the property's name.
+        public static ref T Property<T>(IntPtr obj, string name) where T : unmanaged => ref At<T>(obj, $"<{name}>k__BackingField");
 
         static Method Abstract(Klass klass, int token) => klass.Methods[token] = new Method(null);
     }

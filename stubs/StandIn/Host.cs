@@ -15,14 +15,14 @@ namespace StandIn
             TimeSpan totalPlayedTime, string stageName, string checkPointName, IntPtr stageTexture)
         {
             var slot = New(Game.LoadSlotData);
-            At<IntPtr>(slot, "<PlayerName>k__BackingField") = NewString(playerName);
-            At<int>(slot, "<PlayerLevel>k__BackingField") = playerLevel;
-            At<IntPtr>(slot, "<SaveFileName>k__BackingField") = NewString(saveFileName);
-            At<long>(slot, "<WhenSavedLast>k__BackingField") = whenSavedLast.Ticks;
-            At<long>(slot, "<TotalPlayedTime>k__BackingField") = totalPlayedTime.Ticks;
-            At<IntPtr>(slot, "<StageName>k__BackingField") = NewString(stageName);
-            At<IntPtr>(slot, "<CheckPointName>k__BackingField") = NewString(checkPointName);
-            At<IntPtr>(slot, "<StageTexture>k__BackingField") = stageTexture;
+            Game.Property<IntPtr>(slot, "PlayerName") = NewString(playerName);
+            Game.Property<int>(slot, "PlayerLevel") = playerLevel;
+            Game.Property<IntPtr>(slot, "SaveFileName") = NewString(saveFileName);
+            Game.Property<long>(slot, "WhenSavedLast") = whenSavedLast.Ticks;
+            Game.Property<long>(slot, "TotalPlayedTime") = totalPlayedTime.Ticks;
+            Game.Property<IntPtr>(slot, "StageName") = NewString(stageName);
+            Game.Property<IntPtr>(slot, "CheckPointName") = NewString(checkPointName);
+            Game.Property<IntPtr>(slot, "StageTexture") = stageTexture;
             return slot;
         }
     }
