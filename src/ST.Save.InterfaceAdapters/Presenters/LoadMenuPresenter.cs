@@ -24,13 +24,13 @@ namespace ST.Save.InterfaceAdapters.Presenters
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__loadSlotViewFactory));
-                return intPtr == IntPtr.Zero ? null : new ILoadSlotViewFactory(intPtr);
+                IntPtr pointer = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__loadSlotViewFactory));
+                return pointer == IntPtr.Zero ? null : new ILoadSlotViewFactory(pointer);
             }
             set
             {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__loadSlotViewFactory), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__loadSlotViewFactory), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -57,56 +57,54 @@ namespace ST.Save.InterfaceAdapters.Presenters
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 905709, XrefRangeEnd = 905720, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe LoadMenuPresenter(ILoadSlotViewFactory loadSlotViewFactory, ILoadMenuTransition loadMenuTransition) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LoadMenuPresenter>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
-            void** ptr = stackalloc void*[2];
-            *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadSlotViewFactory);
-            ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadMenuTransition);
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ILoadSlotViewFactory_ILoadMenuTransition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception = default(IntPtr);
+            void** args = stackalloc void*[2];
+            *args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadSlotViewFactory);
+            args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadMenuTransition);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ILoadSlotViewFactory_ILoadMenuTransition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 905720, XrefRangeEnd = 905727, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void Show(Il2CppSystem.Collections.Generic.IEnumerable<LoadSlotData> target)
         {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = default(IntPtr);
-            void** ptr = stackalloc void*[1];
-            *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
-            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Virtual_Final_New_Void_IEnumerable_1_LoadSlotData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception = default(IntPtr);
+            void** args = stackalloc void*[1];
+            *args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Virtual_Final_New_Void_IEnumerable_1_LoadSlotData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 905727, XrefRangeEnd = 905730, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void Hide()
         {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = default(IntPtr);
-            void** ptr = null;
-            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception = default(IntPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 905751, RefRangeEnd = 905752, XrefRangeStart = 905730, XrefRangeEnd = 905751, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe LoadSlotViewModel ConvertToViewModel(LoadSlotData loadSlotData)
         {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = default(IntPtr);
-            void** ptr = stackalloc void*[1];
-            *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadSlotData);
-            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToViewModel_Private_LoadSlotViewModel_LoadSlotData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-            IntPtr intPtr4 = intPtr3;
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception = default(IntPtr);
+            void** args = stackalloc void*[1];
+            *args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadSlotData);
+            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToViewModel_Private_LoadSlotViewModel_LoadSlotData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             LoadSlotViewModel result;
-            if (intPtr3 == IntPtr.Zero)
+            if (ret == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new LoadSlotViewModel(intPtr4);
+                result = new LoadSlotViewModel(ret);
             }
             return result;
         }
@@ -115,25 +113,25 @@ namespace ST.Save.InterfaceAdapters.Presenters
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void ST_Save_InterfaceAdapters_Presenters_ISelectedLoadSlotManager_SendSelected(ILoadSlotView loadSlotView)
         {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = default(IntPtr);
-            void** ptr = stackalloc void*[1];
-            *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadSlotView);
-            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ST_Save_InterfaceAdapters_Presenters_ISelectedLoadSlotManager_SendSelected_Private_Virtual_Final_New_Void_ILoadSlotView_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception = default(IntPtr);
+            void** args = stackalloc void*[1];
+            *args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadSlotView);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ST_Save_InterfaceAdapters_Presenters_ISelectedLoadSlotManager_SendSelected_Private_Virtual_Final_New_Void_ILoadSlotView_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public unsafe Il2CppSystem.Collections.Generic.List<ILoadSlotView> _loadMenuViews
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__loadMenuViews));
-                return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ILoadSlotView>(intPtr);
+                IntPtr pointer = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__loadMenuViews));
+                return pointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ILoadSlotView>(pointer);
             }
             set
             {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__loadMenuViews), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__loadMenuViews), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -141,13 +139,13 @@ namespace ST.Save.InterfaceAdapters.Presenters
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__loadMenuTransition));
-                return intPtr == IntPtr.Zero ? null : new ILoadMenuTransition(intPtr);
+                IntPtr pointer = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__loadMenuTransition));
+                return pointer == IntPtr.Zero ? null : new ILoadMenuTransition(pointer);
             }
             set
             {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__loadMenuTransition), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__loadMenuTransition), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -155,13 +153,13 @@ namespace ST.Save.InterfaceAdapters.Presenters
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__preSelectedSlotView));
-                return intPtr == IntPtr.Zero ? null : new ILoadSlotView(intPtr);
+                IntPtr pointer = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__preSelectedSlotView));
+                return pointer == IntPtr.Zero ? null : new ILoadSlotView(pointer);
             }
             set
             {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__preSelectedSlotView), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__preSelectedSlotView), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -187,16 +185,15 @@ namespace ST.Save.InterfaceAdapters.Presenters
                 get
                 {
                     IntPtr obj;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)&obj);
-                    IntPtr intPtr = obj;
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &obj);
                     __c result;
-                    if (intPtr == IntPtr.Zero)
+                    if (obj == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = new __c(intPtr);
+                        result = new __c(obj);
                     }
                     return result;
                 }
@@ -208,16 +205,15 @@ namespace ST.Save.InterfaceAdapters.Presenters
                 get
                 {
                     IntPtr obj;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__6_0, (void*)&obj);
-                    IntPtr intPtr = obj;
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__6_0, &obj);
                     Il2CppSystem.Func<LoadSlotData, Il2CppSystem.DateTime> result;
-                    if (intPtr == IntPtr.Zero)
+                    if (obj == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = new Il2CppSystem.Func<LoadSlotData, Il2CppSystem.DateTime>(intPtr);
+                        result = new Il2CppSystem.Func<LoadSlotData, Il2CppSystem.DateTime>(obj);
                     }
                     return result;
                 }
@@ -240,22 +236,21 @@ namespace ST.Save.InterfaceAdapters.Presenters
             [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
-                IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
-                IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception = default(IntPtr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
-            public unsafe Il2CppSystem.DateTime _Show_b__6_0(LoadSlotData l)
+            public unsafe Il2CppSystem.DateTime _Show_b__6_0(LoadSlotData loadSlotData)
             {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = default(IntPtr);
-                void** ptr = stackalloc void*[1];
-                *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(l);
-                IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Show_b__6_0_Internal_DateTime_LoadSlotData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-                return *(Il2CppSystem.DateTime*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr3);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default(IntPtr);
+                void** args = stackalloc void*[1];
+                *args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadSlotData);
+                IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Show_b__6_0_Internal_DateTime_LoadSlotData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(Il2CppSystem.DateTime*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
             }
         }
 
@@ -283,13 +278,13 @@ namespace ST.Save.InterfaceAdapters.Presenters
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    return intPtr == IntPtr.Zero ? null : new LoadMenuPresenter(intPtr);
+                    IntPtr pointer = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    return pointer == IntPtr.Zero ? null : new LoadMenuPresenter(pointer);
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -297,13 +292,13 @@ namespace ST.Save.InterfaceAdapters.Presenters
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
-                    return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerable<LoadSlotData>(intPtr);
+                    IntPtr pointer = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
+                    return pointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerable<LoadSlotData>(pointer);
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -325,23 +320,22 @@ namespace ST.Save.InterfaceAdapters.Presenters
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 905662, XrefRangeEnd = 905709, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe void MoveNext()
             {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = default(IntPtr);
-                void** ptr = null;
-                IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr2);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default(IntPtr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = default(IntPtr);
-                void** ptr = stackalloc void*[1];
-                *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr2);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default(IntPtr);
+                void** args = stackalloc void*[1];
+                *args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
     }
