@@ -91,7 +91,7 @@ public class LoadSlotViewModel(nint pointer) : Il2CppSystem.Object(pointer)
             IntPtr exceptionPtr = IntPtr.Zero;
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StageTexture_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            return ret == IntPtr.Zero ? (Sprite) null : new Sprite(ret);
+            return ret == IntPtr.Zero ? null : new Sprite(ret);
         }
     }
 
@@ -173,7 +173,7 @@ public class LoadSlotViewModel(nint pointer) : Il2CppSystem.Object(pointer)
 
     public unsafe Sprite _StageTexture_k__BackingField
     {
-        get { IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(LoadSlotViewModel.NativeFieldInfoPtr__StageTexture_k__BackingField)); return num == IntPtr.Zero ? (Sprite) null : new Sprite(num); }
+        get { IntPtr pointer = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(LoadSlotViewModel.NativeFieldInfoPtr__StageTexture_k__BackingField)); return pointer == IntPtr.Zero ? null : new Sprite(pointer); }
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(LoadSlotViewModel.NativeFieldInfoPtr__StageTexture_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
@@ -181,14 +181,14 @@ public class LoadSlotViewModel(nint pointer) : Il2CppSystem.Object(pointer)
     {
         Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Save.InterfaceAdapters.dll", "ST.Save.InterfaceAdapters.Presenters.ViewModel", nameof (LoadSlotViewModel));
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr);
-        LoadSlotViewModel.NativeFieldInfoPtr__PlayerName_k__BackingField = (IntPtr)   IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<PlayerName>k__BackingField");
-        LoadSlotViewModel.NativeFieldInfoPtr__PlayerLevel_k__BackingField = (IntPtr) IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<PlayerLevel>k__BackingField");
-        LoadSlotViewModel.NativeFieldInfoPtr__SaveFileName_k__BackingField = (IntPtr) IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<SaveFileName>k__BackingField");
-        LoadSlotViewModel.NativeFieldInfoPtr__WhenSavedLast_k__BackingField = (IntPtr) IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<WhenSavedLast>k__BackingField");
-        LoadSlotViewModel.NativeFieldInfoPtr__TotalPlayedTime_k__BackingField = (IntPtr) IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<TotalPlayedTime>k__BackingField");
-        LoadSlotViewModel.NativeFieldInfoPtr__StageName_k__BackingField = (IntPtr) IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<StageName>k__BackingField");
-        LoadSlotViewModel.NativeFieldInfoPtr__CheckPointName_k__BackingField = (IntPtr) IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<CheckPointName>k__BackingField");
-        LoadSlotViewModel.NativeFieldInfoPtr__StageTexture_k__BackingField = (IntPtr) IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<StageTexture>k__BackingField");
+        LoadSlotViewModel.NativeFieldInfoPtr__PlayerName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<PlayerName>k__BackingField");
+        LoadSlotViewModel.NativeFieldInfoPtr__PlayerLevel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<PlayerLevel>k__BackingField");
+        LoadSlotViewModel.NativeFieldInfoPtr__SaveFileName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<SaveFileName>k__BackingField");
+        LoadSlotViewModel.NativeFieldInfoPtr__WhenSavedLast_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<WhenSavedLast>k__BackingField");
+        LoadSlotViewModel.NativeFieldInfoPtr__TotalPlayedTime_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<TotalPlayedTime>k__BackingField");
+        LoadSlotViewModel.NativeFieldInfoPtr__StageName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<StageName>k__BackingField");
+        LoadSlotViewModel.NativeFieldInfoPtr__CheckPointName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<CheckPointName>k__BackingField");
+        LoadSlotViewModel.NativeFieldInfoPtr__StageTexture_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, "<StageTexture>k__BackingField");
         LoadSlotViewModel.NativeMethodInfoPtr_get_PlayerName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, 100663308);
         LoadSlotViewModel.NativeMethodInfoPtr_get_PlayerLevel_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, 100663309);
         LoadSlotViewModel.NativeMethodInfoPtr_get_SaveFileName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoadSlotViewModel>.NativeClassPtr, 100663310);
