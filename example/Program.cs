@@ -1,4 +1,4 @@
-// The host's part through the stand-in (StandIn), then every job through the proxies of src/ as a mod calls them.
+// The host's part through the stand-in (StandIn), then each use of the menu through the proxies of src/ as a mod calls them.
 using System;
 using Il2CppInterop.Runtime;
 using StandIn;

@@ -1,6 +1,6 @@
 // Stand-in for the game's own classes behind the proxies, and for what they use of mscorlib,
 // UnityEngine.CoreModule and UniTask: each class by image, namespace and name, its fields, and the native
-// side of each method by the token that the proxies name, written after ../shared/DESIGN.md.
+// side of each method by the token that the proxies name.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -26,7 +26,7 @@ namespace StandIn
         public static readonly Klass LoadSlotData = Define("ST.Save.ApplicationBusinessRules.dll", "ST.Save.ApplicationBusinessRules", "LoadSlotData", BackingFields);
         public static readonly Klass LoadSlotViewModel = Define(Adapters, Presenters + ".ViewModel", "LoadSlotViewModel", BackingFields);
         public static readonly Klass LoadMenuPresenter = Define(Adapters, Presenters, "LoadMenuPresenter", "_loadSlotViewFactory", "_loadMenuViews", "_loadMenuTransition", "_preSelectedSlotView", "_hasBeenCreated");
-        static readonly Klass C = new("", "<>c", []);
+        static readonly Klass Lambdas = new("", "<>c", []);
         static readonly Klass ShowStateMachine = new("", "<Show>d__6", ["<>1__state", "<>t__builder", "<>4__this", "target"]);
 
         static readonly Klass LoadMenuTransition = Define(Adapters, ViewInterface, "ILoadMenuTransition");
@@ -55,7 +55,7 @@ namespace StandIn
                 return IntPtr.Zero;
             });
 
-            LoadMenuPresenter.Nested["<>c"] = C;
+            LoadMenuPresenter.Nested["<>c"] = Lambdas;
             LoadMenuPresenter.Nested["<Show>d__6"] = ShowStateMachine;
             LoadMenuPresenter.Methods[100663298] = new Method((self, args) =>
             {
@@ -97,28 +97,28 @@ namespace StandIn
             });
             LoadMenuPresenter.Overrides[SendSelected] = LoadMenuPresenter.Methods[100663302];
 
-            C.Fields["<>9"] = new Field(0);
-            C.Fields["<>9__6_0"] = new Field(0);
-            C.Methods[100663304] = new Method((self, args) => IntPtr.Zero);
-            C.Methods[100663305] = new Method((self, args) => Box(DateTime, Address(args[0], "<WhenSavedLast>k__BackingField")));
-            C.Init = () =>
+            Lambdas.Fields["<>9"] = new Field(0);
+            Lambdas.Fields["<>9__6_0"] = new Field(0);
+            Lambdas.Methods[100663304] = new Method((self, args) => IntPtr.Zero);
+            Lambdas.Methods[100663305] = new Method((self, args) => Box(DateTime, Address(args[0], "<WhenSavedLast>k__BackingField")));
+            Lambdas.Init = () =>
             {
-                var instance = New(C);
-                Call(C.Methods[100663304], instance);
-                C.Fields["<>9"].Value = instance;
+                var instance = New(Lambdas);
+                Call(Lambdas.Methods[100663304], instance);
+                Lambdas.Fields["<>9"].Value = instance;
             };
 
             // MoveNext; this is the unboxed state machine.
             ShowStateMachine.Methods[100663306] = new Method((self, args) =>
             {
                 IntPtr stateMachine = self - Header, presenter = At<IntPtr>(stateMachine, "<>4__this");
-                C.Initialize();
-                var sortKey = C.Fields["<>9__6_0"];
+                Lambdas.Initialize();
+                var sortKey = Lambdas.Fields["<>9__6_0"];
                 if (sortKey.Value == IntPtr.Zero)
                 {
                     sortKey.Value = New(Func);
-                    At<IntPtr>(sortKey.Value, "m_target") = C.Fields["<>9"].Value;
-                    At<IntPtr>(sortKey.Value, "method") = C.Methods[100663305].Handle;
+                    At<IntPtr>(sortKey.Value, "m_target") = Lambdas.Fields["<>9"].Value;
+                    At<IntPtr>(sortKey.Value, "method") = Lambdas.Methods[100663305].Handle;
                 }
                 var key = sortKey.Value;
                 var slots = Items(At<IntPtr>(stateMachine, "target"))
